@@ -148,16 +148,15 @@ public int clor = 1;
         }
 
         /// <summary>
-        /// Copies the list position, not the number in the entry text. The two match only when the
-        /// full, unfiltered item list is shown, where position equals ID.
+        /// Copies the number in the entry text, the entry's ID, as timer1_Tick shows it.
         /// </summary>
         private void 复制物品IDToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string a = listBox1.SelectedItem.ToString();
-            string b = listBox1.SelectedIndex.ToString();
+            string b = GetNumber(a).ToString();
             int c = int.Parse(b);
-            // Positions above 3664 get 42 added, the reverse of the image offset in timer1_Tick.
-            // For example, position 3658 copies 3700.
+            // IDs above 3664 get 42 added, the reverse of the image offset in timer1_Tick.
+            // For example, ID 3665 copies 3707.
             if (c > 3664)
             {
                 int d = c + 42;
@@ -187,8 +186,9 @@ public int clor = 1;
         {
             if (this.comboBox2.SelectedIndex == 0)
             {
-                this.listBox1.Items.Clear();
                 this.comboBox1.SelectedIndex = 0;
+                this.listBox1.Items.Clear();
+                this.listBox1.BeginUpdate();
                 string a = Resources.TextFile1;
                 StringReader b = new StringReader(a);
                 // The count label is rewritten on every pass, so it ends up showing the last
@@ -198,11 +198,12 @@ public int clor = 1;
                     this.listBox1.Items.Add(c.ToString() + "_" + b.ReadLine());
                     this.label4.Text = "现在列表里还有" + c.ToString() + "个物品";
                 }
+                this.listBox1.EndUpdate();
             }
             if (this.comboBox2.SelectedIndex == 1)
             {
-                this.listBox1.Items.Clear();
                 this.comboBox1.SelectedIndex = 0;
+                this.listBox1.Items.Clear();
                 string a = Resources.小怪ID;
                 StringReader b = new StringReader(a);
                 for (int c = 0; c <= 578; c++)
@@ -213,8 +214,8 @@ public int clor = 1;
             }
             if (this.comboBox2.SelectedIndex == 2)
             {
-                this.listBox1.Items.Clear();
                 this.comboBox1.SelectedIndex = 0;
+                this.listBox1.Items.Clear();
                 string a = Resources.BUFF中文ID查询器;
                 StringReader b = new StringReader(a);
                 for (int c = 0; c <= 205; c++)
@@ -293,7 +294,7 @@ public int clor = 1;
             string o = this.label4.Text;
             // The search is refused while label4 still holds this exact text. Any list load or
             // search overwrites label4, and that is what allows searching.
-            if (o == "感谢小明提供分类") { MessageBox.Show("您初始化了吗？"); }
+            if (o == "感谢示例用户提供分类") { MessageBox.Show("您初始化了吗？"); }
             else
             {
                 if (this.comboBox2.SelectedIndex == 0)
@@ -307,6 +308,7 @@ public int clor = 1;
                     else
                     {
                         this.listBox1.Items.Clear();
+                        this.listBox1.BeginUpdate();
                         string a = Resources.TextFile1;
                         StringReader b = new StringReader(a);
                         // c stays 0 until the first match. This keeps the "0 found" text from
@@ -340,6 +342,7 @@ public int clor = 1;
                             }
                             Item++;
                         }
+                        this.listBox1.EndUpdate();
                     }
                 }
                 if (this.comboBox2.SelectedIndex == 1)
@@ -423,8 +426,7 @@ public int clor = 1;
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.listBox1.Items.Clear();
-            // Creature mode has no branch here, so picking a category in that mode only empties
-            // the list.
+            this.listBox1.BeginUpdate();
             if (this.comboBox2.SelectedIndex == 0)
             {
                 if (this.comboBox1.SelectedIndex == 0)
@@ -842,6 +844,20 @@ public int clor = 1;
                     }
                 }
             }
+            if (this.comboBox2.SelectedIndex == 1)
+            {
+                if (this.comboBox1.SelectedIndex == 0)
+                {
+                    string a = Resources.小怪ID;
+                    StringReader b = new StringReader(a);
+                    for (int c = 0; c <= 578; c++)
+                    {
+                        this.listBox1.Items.Add(c.ToString() + "_" + b.ReadLine());
+                        this.label4.Text = "现在列表里还有" + c.ToString() + "个NPC";
+                    }
+                }
+            }
+            this.listBox1.EndUpdate();
         }
 
         /// <summary>
