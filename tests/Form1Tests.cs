@@ -210,21 +210,19 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3.Tests
             Assert.AreEqual("您要搜索什么东西呢？", Message(() => Click("button1")));
             CollectionAssert.AreEqual(found, Entries());
 
-            Kind(1);
-            box.Text = "蝙蝠";
-            Click("button1");
-            found = Numbered("小怪ID", s => s.Contains("蝙蝠"));
-            Assert.IsNotEmpty(found);
-            CollectionAssert.AreEqual(found, Entries());
-            Assert.AreEqual("查找到" + found.Length + "个NPC", label.Text);
-
-            Kind(2);
-            box.Text = "再生";
-            Click("button1");
-            found = Numbered("BUFF中文ID查询器", s => s.Contains("再生"));
-            Assert.IsNotEmpty(found);
-            CollectionAssert.AreEqual(found, Entries());
-            Assert.AreEqual("查找到" + found.Length + "个BUFF", label.Text);
+            string[] names = { "小怪ID", "BUFF中文ID查询器" };
+            string[] words = { "蝙蝠", "再生" };
+            string[] units = { "NPC", "BUFF" };
+            for (int i = 0; i < 2; i++)
+            {
+                Kind(i + 1);
+                box.Text = words[i];
+                Click("button1");
+                found = Numbered(names[i], s => s.Contains(words[i]));
+                Assert.IsNotEmpty(found);
+                CollectionAssert.AreEqual(found, Entries());
+                Assert.AreEqual("查找到" + found.Length + "个" + units[i], label.Text);
+            }
         }
 
         [Test]
