@@ -20,16 +20,16 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3
 public int clor = 1;
         public int[] cnm = new int[3883];
         /// <summary>
-        /// Pulls the leading number out of a list entry such as "12_名字". Every character except
-        /// digits and '.' is removed, so "12_名字" becomes "12" and returns 12. Digits in the name
-        /// part are kept and joined on, so "5_名字2" gives 52. Null or empty input returns 0.
+        /// Pulls the leading number out of a list entry such as "12_名字". Everything from the first
+        /// '_' on is removed, so "12_名字" becomes "12" and returns 12. Digits in the name part are
+        /// left out, so "5_名字2" gives 5. Null or empty input returns 0.
         /// </summary>
         public static int GetNumber(string str)
         {
             int a = 0;
             if ((str != null) && (str != string.Empty))
             {
-                str = Regex.Replace(str, @"[^\d.\d]", string.Empty);
+                str = Regex.Replace(str, @"_.*", string.Empty);
                 if (Regex.IsMatch(str, @"^[+-]?\d*[.]?\d*$"))
                 {
                     a = int.Parse(str);
@@ -155,11 +155,11 @@ public int clor = 1;
             string a = listBox1.SelectedItem.ToString();
             string b = GetNumber(a).ToString();
             int c = int.Parse(b);
-            // IDs above 3664 get 42 added, the reverse of the image offset in timer1_Tick.
-            // For example, ID 3665 copies 3707.
+            // IDs above 3664 are copied as they are, as timer1_Tick shows them; the 42 offset
+            // there is for the image index alone. For example, ID 3665 copies 3665.
             if (c > 3664)
             {
-                int d = c + 42;
+                int d = c;
                 int e1 = d;
                 Clipboard.SetDataObject(e1.ToString());
                 MessageBox.Show(e1.ToString(), "当前物品ID：");
@@ -586,7 +586,7 @@ public int clor = 1;
                             listBox1.Items.Add(c.ToString() + "_" + s);
                             d = d + 1;
                         }
-                        if (s.IndexOf("衣") > -1)
+                        if (s.IndexOf("裤") > -1)
                         {
                             listBox1.Items.Add(c.ToString() + "_" + s);
                             d = d + 1;

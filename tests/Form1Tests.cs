@@ -240,6 +240,14 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3.Tests
                 Assert.AreEqual("ID:" + ids[i], Get<Label>("label5").Text);
                 Assert.IsNotNull(Get<PictureBox>("pictureBox1").Image);
             }
+
+            // Digits and dots in the name are not part of the ID.
+            Kind(0);
+            Click("button2");
+            this.form.listBox1.Items.Add("12_名字3.5");
+            this.form.listBox1.SelectedIndex = this.form.listBox1.Items.Count - 1;
+            Wait(600);
+            Assert.AreEqual("ID:12", Get<Label>("label5").Text);
         }
 
         [Test]
@@ -260,11 +268,11 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3.Tests
             Assert.AreEqual(lines[n], Message(() => name.PerformClick()));
             Assert.AreEqual(lines[n], Clipboard.GetText());
 
-            // IDs above 3664 copy 42 more.
+            // IDs above 3664 copy as they are, as the ID label shows them.
             this.form.listBox1.SelectedIndex = this.form.listBox1.Items.Count - 1;
             int last = Form1.GetNumber(this.form.listBox1.SelectedItem.ToString());
             Assert.Greater(last, 3664);
-            Assert.AreEqual((last + 42).ToString(), Message(() => id.PerformClick()));
+            Assert.AreEqual(last.ToString(), Message(() => id.PerformClick()));
         }
 
         [Test]
