@@ -5,7 +5,7 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3
 {
     partial class Form1
     {
-        private void InitializeComponentPart4()
+        private void SetItemImageKeys2840To3810()
         {
             imageList1.Images.SetKeyName(2840, "Item_2840.png");
             imageList1.Images.SetKeyName(2841, "Item_2841.png");

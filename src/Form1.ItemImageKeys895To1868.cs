@@ -2,7 +2,7 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart2()
+        private void SetItemImageKeys895To1868()
         {
             this.imageList1.Images.SetKeyName(895, "Item_895.png");
             this.imageList1.Images.SetKeyName(896, "Item_896.png");

@@ -9,7 +9,7 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Builds the form's controls; setup finishes in InitializeComponentPart2 through Part5.
+        /// Builds the form's controls; the methods called at its end finish the setup.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1072,10 +1072,10 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3
             this.imageList1.Images.SetKeyName(893, "Item_893.png");
             this.imageList1.Images.SetKeyName(894, "Item_894.png");
 
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            SetItemImageKeys895To1868();
+            SetItemImageKeys1869To2839();
+            SetItemImageKeys2840To3810();
+            FinishInitializeComponent();
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace 泰拉瑞亚各种ID查询器1._3._5._3 {
     partial class Form1 {
-        private void InitializeComponentPart5() {
+        private void FinishInitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.imageList1.Images.SetKeyName(3811, "Item_3853.png");
             this.imageList1.Images.SetKeyName(3812, "Item_3854.png");

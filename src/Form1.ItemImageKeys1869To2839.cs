@@ -6,7 +6,7 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3
         /// <summary>
         /// Images 1869 to 2839 must already be loaded, since SetKeyName throws on a missing index.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void SetItemImageKeys1869To2839()
         {
             this.imageList1.Images.SetKeyName(1869, "Item_1869.png");
             this.imageList1.Images.SetKeyName(1870, "Item_1870.png");
