@@ -39,7 +39,7 @@ public int clor = 1;
         }
 
         /// <summary>
-        /// Runs every 200 ms and shows the icon and ID for the single selected entry. Each mode
+        /// Runs every 10 ms and shows the icon and ID for the single selected entry. Each mode
         /// (comboBox2 index 0 items, 1 creatures, 2 buffs) reads from its own image list:
         /// imageList1, imageList3 and imageList2. Nothing happens when zero or several entries are
         /// selected.
@@ -60,19 +60,14 @@ public int clor = 1;
                     }
                     else
                     {
-                        int c = 0;
+                        // Item IDs from 3665 up sit 42 places lower in imageList1. For
+                        // example, ID 3700 uses image 3658. IDs below 3665 use their own
+                        // number as the index.
+                        if (b >= 3665)
                         {
-                            c = b;
-                            // Item IDs from 3665 up sit 42 places lower in imageList1. For
-                            // example, ID 3700 uses image 3658. IDs below 3665 use their own
-                            // number as the index.
-                            if (c >= 3665)
-                            {
-                                int d = c - 42;
-                                this.pictureBox1.Image = this.imageList1.Images[d];
-                                this.label5.Text = "ID:" + b;
-                                return;
-                            }
+                            this.pictureBox1.Image = this.imageList1.Images[b - 42];
+                            this.label5.Text = "ID:" + b;
+                            return;
                         }
                         this.pictureBox1.Image = this.imageList1.Images[b];
                         this.label5.Text = "ID:" + b;
@@ -153,16 +148,14 @@ public int clor = 1;
         private void 复制物品IDToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string a = listBox1.SelectedItem.ToString();
-            string b = GetNumber(a).ToString();
-            int c = int.Parse(b);
+            int c = GetNumber(a);
+            string b = c.ToString();
             // IDs above 3664 are copied as they are, as timer1_Tick shows them; the 42 offset
             // there is for the image index alone. For example, ID 3665 copies 3665.
             if (c > 3664)
             {
-                int d = c;
-                int e1 = d;
-                Clipboard.SetDataObject(e1.ToString());
-                MessageBox.Show(e1.ToString(), "当前物品ID：");
+                Clipboard.SetDataObject(b);
+                MessageBox.Show(b, "当前物品ID：");
             }
             else
             {
@@ -329,8 +322,7 @@ public int clor = 1;
                                 // added, plus 1. A duplicate entry earlier in the list would make
                                 // the count come out low.
                                 int l = listBox1.Items.IndexOf(Item.ToString() + "_" + d);
-                                int l1 = l + 1;
-                                this.label4.Text = "查找到" + l1.ToString() + "个物品";
+                                this.label4.Text = "查找到" + (l + 1).ToString() + "个物品";
                                 c = 1;
                             }
                             else
@@ -365,8 +357,7 @@ public int clor = 1;
                             {
                                 listBox1.Items.Add(Item.ToString() + "_" + d);
                                 int l = listBox1.Items.IndexOf(Item.ToString() + "_" + d);
-                                int l1 = l + 1;
-                                this.label4.Text = "查找到" + l1.ToString() + "个NPC";
+                                this.label4.Text = "查找到" + (l + 1).ToString() + "个NPC";
                                 c = 1;
                             }
                             else
@@ -400,8 +391,7 @@ public int clor = 1;
                             {
                                 listBox1.Items.Add(Item.ToString() + "_" + d);
                                 int l = listBox1.Items.IndexOf(Item.ToString() + "_" + d);
-                                int l1 = l + 1;
-                                this.label4.Text = "查找到" + l1.ToString() + "个BUFF";
+                                this.label4.Text = "查找到" + (l + 1).ToString() + "个BUFF";
                                 c = 1;
                             }
                             else
