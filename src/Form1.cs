@@ -17,7 +17,7 @@ namespace 泰拉瑞亚各种ID查询器1._3._5._3
 /// Compared with SelectedItems.Count in timer1_Tick. A value of 1 means "stop on the next tick" and
 /// 0 means "keep drawing".
 /// </summary>
-public int clor = 1;
+public int stopCount = 1;
         public int[] cnm = new int[3883];
         /// <summary>
         /// Pulls the leading number out of a list entry such as "12_名字". Everything from the first
@@ -84,11 +84,11 @@ public int clor = 1;
                     }
                     else
                     {
-                        // clor is 1 right after the mode changes, so the first tick with one entry
-                        // selected stops the timer without drawing. A selection change sets clor
+                        // stopCount is 1 right after the mode changes, so the first tick with one entry
+                        // selected stops the timer without drawing. A selection change sets stopCount
                         // to 0 and restarts the timer, and then a single selection draws on every
                         // tick. Item mode never stops the timer.
-                        if (listBox1.SelectedItems.Count == clor) { timer1.Enabled = false; return; }
+                        if (listBox1.SelectedItems.Count == stopCount) { timer1.Enabled = false; return; }
                         this.pictureBox1.Image = this.imageList2.Images[b];
                         this.label5.Text = "ID:" + b;
                     }
@@ -104,7 +104,7 @@ public int clor = 1;
                     }
                     else
                     {
-                        if (listBox1.SelectedItems.Count == clor) { timer1.Enabled = false; return; }
+                        if (listBox1.SelectedItems.Count == stopCount) { timer1.Enabled = false; return; }
                         this.pictureBox1.Image = this.imageList3.Images[b];
                         this.label5.Text = "ID:" + b;
                     }
@@ -872,16 +872,16 @@ public int clor = 1;
         /// </summary>
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.comboBox2.SelectedIndex == 2) { timer1.Enabled = true; clor = 0; }
-            if (this.comboBox2.SelectedIndex == 1) { timer1.Enabled = true; clor = 0; }
+            if (this.comboBox2.SelectedIndex == 2) { timer1.Enabled = true; stopCount = 0; }
+            if (this.comboBox2.SelectedIndex == 1) { timer1.Enabled = true; stopCount = 0; }
         }
 
         /// <summary>
-        /// A mode change sets clor to 1, so the timer holds off until the user selects a new entry.
+        /// A mode change sets stopCount to 1, so the timer holds off until the user selects a new entry.
         /// </summary>
         private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            clor = 1;
+            stopCount = 1;
         }
 
         /// <summary>
